@@ -9,53 +9,6 @@ namespace GeneXus.Programs
 	using GeneXus.Utils;
 	public partial class cuotas_dv : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
-		private short AV41DynamicFiltersOperator1 ;
-		private short AV42DynamicFiltersOperator2 ;
-		private short AV43DynamicFiltersOperator3 ;
-		private int imgAdddynamicfilters1_Visible;
-		private int imgRemovedynamicfilters1_Visible;
-		private int imgAdddynamicfilters2_Visible;
-		private int imgRemovedynamicfilters2_Visible;
-		private string lblJsdynamicfilters_Internalname ;
-		private string lblJsdynamicfilters_Caption ;
-		private string tblTabledynamicfilters_Internalname ;
-		private string imgAdddynamicfilters1_Internalname ;
-		private string imgRemovedynamicfilters1_Internalname ;
-		private string imgAdddynamicfilters2_Internalname ;
-		private string imgRemovedynamicfilters2_Internalname ;
-		private DateTime AV96PCTable_DeudaPolizaVigenciaDesde1 ;
-		private DateTime AV93PCTable_DeudaPolizaVigenciaDesde_To1 ;
-		private DateTime AV102PCTable_DeudaPolizaVigenciaHasta1 ;
-		private DateTime AV99PCTable_DeudaPolizaVigenciaHasta_To1 ;
-		private DateTime AV97PCTable_DeudaPolizaVigenciaDesde2 ;
-		private DateTime AV94PCTable_DeudaPolizaVigenciaDesde_To2 ;
-		private DateTime AV103PCTable_DeudaPolizaVigenciaHasta2 ;
-		private DateTime AV100PCTable_DeudaPolizaVigenciaHasta_To2 ;
-		private DateTime AV98PCTable_DeudaPolizaVigenciaDesde3 ;
-		private DateTime AV95PCTable_DeudaPolizaVigenciaDesde_To3 ;
-		private DateTime AV104PCTable_DeudaPolizaVigenciaHasta3 ;
-		private DateTime AV101PCTable_DeudaPolizaVigenciaHasta_To3 ;
-		private bool AV38DynamicFiltersEnabled2 ;
-		private bool AV39DynamicFiltersEnabled3 ;
-		private bool AV44DynamicFiltersRemoving ;
-		private bool returnInSub;
-		private string AV45DynamicFiltersSelector1 ;
-		private string AV90PCTable_DeudaPolizaNumero1 ;
-		private string AV87PCTable_DeudaContratanteRut1 ;
-		private string AV196PCTable_DeudaContratanteNombreCompleto1 ;
-		private string AV185PCTable_DeudaPlanPagoDocumentadoFolio1 ;
-		private string AV46DynamicFiltersSelector2 ;
-		private string AV91PCTable_DeudaPolizaNumero2 ;
-		private string AV88PCTable_DeudaContratanteRut2 ;
-		private string AV197PCTable_DeudaContratanteNombreCompleto2 ;
-		private string AV186PCTable_DeudaPlanPagoDocumentadoFolio2 ;
-		private string AV47DynamicFiltersSelector3 ;
-		private string AV92PCTable_DeudaPolizaNumero3 ;
-		private string AV89PCTable_DeudaContratanteRut3 ;
-		private string AV198PCTable_DeudaContratanteNombreCompleto3 ;
-		private string AV187PCTable_DeudaPlanPagoDocumentadoFolio3 ;
-		private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV66GridState ;
-		private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter AV67GridStateDynamicFilter ;
 		/// <summary>
 		/// Restores at most three dynamic filter rows from AV66GridState, in order. Entries past
 		/// the third are never read. With an empty collection only the button defaults below and

@@ -287,7 +287,7 @@ namespace GeneXus.Programs
 							// ends at Count+1 and that index is not used.
 							if (true) break;
 						}
-						AV177X = (int)(AV177X+1);
+						AV177X = (short)(AV177X+1);
 					}
 					// Importe adds up amounts in the plan's own currency, and Importeclp adds up
 					// the peso value for today. They are kept side by side because amounts in
@@ -331,7 +331,7 @@ namespace GeneXus.Programs
 							// Breaking here keeps AV177X pointing at the entry found.
 							if (true) break;
 						}
-						AV177X = (int)(AV177X+1);
+						AV177X = (short)(AV177X+1);
 					}
 					if ( AV176Existe )
 					{
@@ -369,7 +369,7 @@ namespace GeneXus.Programs
 							// Breaking here keeps AV177X on the matching entry.
 							if (true) break;
 						}
-						AV177X = (int)(AV177X+1);
+						AV177X = (short)(AV177X+1);
 					}
 					if ( AV176Existe )
 					{
@@ -406,7 +406,7 @@ namespace GeneXus.Programs
 							// Breaking here keeps AV177X on the matching entry.
 							if (true) break;
 						}
-						AV177X = (int)(AV177X+1);
+						AV177X = (short)(AV177X+1);
 					}
 					if ( AV176Existe )
 					{

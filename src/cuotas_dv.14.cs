@@ -3,7 +3,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.DynamicData;
 using System.Web.SessionState;
-using System.Web.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml.Serialization;

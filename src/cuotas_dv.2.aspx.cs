@@ -26,7 +26,6 @@ using System.Security.Principal;
 
 using GeneXus.Programs.wwpbaseobjects;
 
-using Artech.Security;
 
 namespace GeneXus.Programs {
    public partial class cuotas_dv : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -15,161 +15,28 @@ namespace GeneXus.Programs
 {
    public partial class cuotas_dv : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
-      private short AV41DynamicFiltersOperator1 ;
-      private short AV42DynamicFiltersOperator2 ;
-      private short AV43DynamicFiltersOperator3 ;
-      private short AV78ManageFiltersExecutionStep ;
-      private short AV80OrderedBy ;
       /// <summary>
       /// These Cuotas_dvds_ fields are filled only by subgrid_gotopage in this code, from the
       /// matching filter fields.
       /// </summary>
-      private short AV206Cuotas_dvds_2_dynamicfiltersoperator1 ;
-      private short AV217Cuotas_dvds_13_dynamicfiltersoperator2 ;
-      private short AV228Cuotas_dvds_24_dynamicfiltersoperator3 ;
       /// <summary>
       /// Passed as the first argument of the grid refresh.
       /// </summary>
-      private int subGrid_Rows ;
-      private int edtavTesoreriapagofoliocomprobante_Enabled ;
-      private int edtavTotvaluepctable_deudavalorpesoshoy_Enabled ;
       /// <summary>
       /// Zero-based index of the first row shown. subgrid_gotopage sets it to 0 for page numbers of
       /// zero or below.
       /// </summary>
-      private long GRID_nFirstRecordOnPage ;
-      private long AV5CorredorId ;
-      private decimal AV130TFPCTable_DeudaPlanPagoDetalleValor ;
-      private decimal AV131TFPCTable_DeudaPlanPagoDetalleValor_To ;
-      private decimal AV148TFPCTable_DeudaValorPesosHoy ;
-      private decimal AV149TFPCTable_DeudaValorPesosHoy_To ;
       /// <summary>
       /// Totals kept in pesos. The grid refresh receives them alongside
       /// A542PCTable_DeudaPlanPagoMonto.
       /// </summary>
-      private decimal AV183TotPCTable_DeudaValorPesosHoy ;
-      private decimal A542PCTable_DeudaPlanPagoMonto ;
-      private decimal AV153TotPCTable_DeudaPlanPagoMonto ;
-      private decimal AV253Cuotas_dvds_49_tfpctable_deudaplanpagodetallevalor ;
-      private decimal AV254Cuotas_dvds_50_tfpctable_deudaplanpagodetallevalor_to ;
-      private decimal AV255Cuotas_dvds_51_tfpctable_deudavalorpesoshoy ;
-      private decimal AV256Cuotas_dvds_52_tfpctable_deudavalorpesoshoy_to ;
-      private string AV263Pgmname ;
-      private string edtavTesoreriapagofoliocomprobante_Internalname ;
-      private string edtavTotvaluepctable_deudavalorpesoshoy_Internalname ;
-      private DateTime AV96PCTable_DeudaPolizaVigenciaDesde1 ;
-      private DateTime AV93PCTable_DeudaPolizaVigenciaDesde_To1 ;
-      private DateTime AV102PCTable_DeudaPolizaVigenciaHasta1 ;
-      private DateTime AV99PCTable_DeudaPolizaVigenciaHasta_To1 ;
-      private DateTime AV97PCTable_DeudaPolizaVigenciaDesde2 ;
-      private DateTime AV94PCTable_DeudaPolizaVigenciaDesde_To2 ;
-      private DateTime AV103PCTable_DeudaPolizaVigenciaHasta2 ;
-      private DateTime AV100PCTable_DeudaPolizaVigenciaHasta_To2 ;
-      private DateTime AV98PCTable_DeudaPolizaVigenciaDesde3 ;
-      private DateTime AV95PCTable_DeudaPolizaVigenciaDesde_To3 ;
-      private DateTime AV104PCTable_DeudaPolizaVigenciaHasta3 ;
-      private DateTime AV101PCTable_DeudaPolizaVigenciaHasta_To3 ;
-      private DateTime AV132TFPCTable_DeudaPlanPagoDetalleVencimiento ;
-      private DateTime AV133TFPCTable_DeudaPlanPagoDetalleVencimiento_To ;
-      private DateTime AV126TFPCTable_DeudaFechaPago ;
-      private DateTime AV127TFPCTable_DeudaFechaPago_To ;
       /// <summary>
       /// Set once per before_start_formulas call from the context's today. Every refresh issued
       /// afterwards carries that same date.
       /// </summary>
-      private DateTime Gx_date ;
-      private DateTime AV211Cuotas_dvds_7_pctable_deudapolizavigenciadesde1 ;
-      private DateTime AV212Cuotas_dvds_8_pctable_deudapolizavigenciadesde_to1 ;
-      private DateTime AV213Cuotas_dvds_9_pctable_deudapolizavigenciahasta1 ;
-      private DateTime AV214Cuotas_dvds_10_pctable_deudapolizavigenciahasta_to1 ;
-      private DateTime AV222Cuotas_dvds_18_pctable_deudapolizavigenciadesde2 ;
-      private DateTime AV223Cuotas_dvds_19_pctable_deudapolizavigenciadesde_to2 ;
-      private DateTime AV224Cuotas_dvds_20_pctable_deudapolizavigenciahasta2 ;
-      private DateTime AV225Cuotas_dvds_21_pctable_deudapolizavigenciahasta_to2 ;
-      private DateTime AV233Cuotas_dvds_29_pctable_deudapolizavigenciadesde3 ;
-      private DateTime AV234Cuotas_dvds_30_pctable_deudapolizavigenciadesde_to3 ;
-      private DateTime AV235Cuotas_dvds_31_pctable_deudapolizavigenciahasta3 ;
-      private DateTime AV236Cuotas_dvds_32_pctable_deudapolizavigenciahasta_to3 ;
-      private DateTime AV247Cuotas_dvds_43_tfpctable_deudaplanpagodetallevencimiento ;
-      private DateTime AV248Cuotas_dvds_44_tfpctable_deudaplanpagodetallevencimiento_to ;
-      private DateTime AV257Cuotas_dvds_53_tfpctable_deudafechapago ;
-      private DateTime AV258Cuotas_dvds_54_tfpctable_deudafechapago_to ;
-      private bool AV38DynamicFiltersEnabled2 ;
-      private bool AV39DynamicFiltersEnabled3 ;
-      private bool AV82OrderedDsc ;
       /// <summary>
       /// Both flags are passed through to the grid refresh unchanged in this code.
       /// </summary>
-      private bool AV40DynamicFiltersIgnoreFirst ;
-      private bool AV44DynamicFiltersRemoving ;
-      private bool AV215Cuotas_dvds_11_dynamicfiltersenabled2 ;
-      private bool AV226Cuotas_dvds_22_dynamicfiltersenabled3 ;
-      private string AV45DynamicFiltersSelector1 ;
-      private string AV90PCTable_DeudaPolizaNumero1 ;
-      private string AV87PCTable_DeudaContratanteRut1 ;
-      private string AV196PCTable_DeudaContratanteNombreCompleto1 ;
-      private string AV185PCTable_DeudaPlanPagoDocumentadoFolio1 ;
-      private string AV46DynamicFiltersSelector2 ;
-      private string AV91PCTable_DeudaPolizaNumero2 ;
-      private string AV88PCTable_DeudaContratanteRut2 ;
-      private string AV197PCTable_DeudaContratanteNombreCompleto2 ;
-      private string AV186PCTable_DeudaPlanPagoDocumentadoFolio2 ;
-      private string AV47DynamicFiltersSelector3 ;
-      private string AV92PCTable_DeudaPolizaNumero3 ;
-      private string AV89PCTable_DeudaContratanteRut3 ;
-      private string AV198PCTable_DeudaContratanteNombreCompleto3 ;
-      private string AV187PCTable_DeudaPlanPagoDocumentadoFolio3 ;
-      private string AV7SesionId ;
-      private string AV134TFPCTable_DeudaPlanPagoDocumentadoFolio ;
-      private string AV135TFPCTable_DeudaPlanPagoDocumentadoFolio_Sel ;
-      private string AV140TFPCTable_DeudaPolizaNumero ;
-      private string AV141TFPCTable_DeudaPolizaNumero_Sel ;
-      private string AV138TFPCTable_DeudaPlanPagoUltimaCuota ;
-      private string AV139TFPCTable_DeudaPlanPagoUltimaCuota_Sel ;
-      private string AV120TFPCTable_DeudaContratanteNombreCompleto ;
-      private string AV121TFPCTable_DeudaContratanteNombreCompleto_Sel ;
-      private string AV122TFPCTable_DeudaContratanteRut ;
-      private string AV123TFPCTable_DeudaContratanteRut_Sel ;
-      private string AV150TFPCTable_DeudaVigenciaPoliza ;
-      private string AV151TFPCTable_DeudaVigenciaPoliza_Sel ;
-      private string AV128TFPCTable_DeudaMonedaPlanPagoCodigo ;
-      private string AV129TFPCTable_DeudaMonedaPlanPagoCodigo_Sel ;
-      private string AV124TFPCTable_DeudaFacturaFolioTributario ;
-      private string AV125TFPCTable_DeudaFacturaFolioTributario_Sel ;
-      private string AV205Cuotas_dvds_1_dynamicfiltersselector1 ;
-      private string AV207Cuotas_dvds_3_pctable_deudapolizanumero1 ;
-      private string AV208Cuotas_dvds_4_pctable_deudacontratanterut1 ;
-      private string AV209Cuotas_dvds_5_pctable_deudacontratantenombrecompleto1 ;
-      private string AV210Cuotas_dvds_6_pctable_deudaplanpagodocumentadofolio1 ;
-      private string AV216Cuotas_dvds_12_dynamicfiltersselector2 ;
-      private string AV218Cuotas_dvds_14_pctable_deudapolizanumero2 ;
-      private string AV219Cuotas_dvds_15_pctable_deudacontratanterut2 ;
-      private string AV220Cuotas_dvds_16_pctable_deudacontratantenombrecompleto2 ;
-      private string AV221Cuotas_dvds_17_pctable_deudaplanpagodocumentadofolio2 ;
-      private string AV227Cuotas_dvds_23_dynamicfiltersselector3 ;
-      private string AV229Cuotas_dvds_25_pctable_deudapolizanumero3 ;
-      private string AV230Cuotas_dvds_26_pctable_deudacontratanterut3 ;
-      private string AV231Cuotas_dvds_27_pctable_deudacontratantenombrecompleto3 ;
-      private string AV232Cuotas_dvds_28_pctable_deudaplanpagodocumentadofolio3 ;
-      private string AV238Cuotas_dvds_34_tfpctable_deudaplanpagodocumentadofolio_sel ;
-      private string AV237Cuotas_dvds_33_tfpctable_deudaplanpagodocumentadofolio ;
-      private string AV240Cuotas_dvds_36_tfpctable_deudapolizanumero_sel ;
-      private string AV239Cuotas_dvds_35_tfpctable_deudapolizanumero ;
-      private string AV242Cuotas_dvds_38_tfpctable_deudaplanpagoultimacuota_sel ;
-      private string AV241Cuotas_dvds_37_tfpctable_deudaplanpagoultimacuota ;
-      private string AV244Cuotas_dvds_40_tfpctable_deudacontratantenombrecompleto_sel ;
-      private string AV243Cuotas_dvds_39_tfpctable_deudacontratantenombrecompleto ;
-      private string AV246Cuotas_dvds_42_tfpctable_deudacontratanterut_sel ;
-      private string AV245Cuotas_dvds_41_tfpctable_deudacontratanterut ;
-      private string AV250Cuotas_dvds_46_tfpctable_deudavigenciapoliza_sel ;
-      private string AV249Cuotas_dvds_45_tfpctable_deudavigenciapoliza ;
-      private string AV252Cuotas_dvds_48_tfpctable_deudamonedaplanpagocodigo_sel ;
-      private string AV251Cuotas_dvds_47_tfpctable_deudamonedaplanpagocodigo ;
-      private string AV260Cuotas_dvds_56_tfpctable_deudafacturafoliotributario_sel ;
-      private string AV259Cuotas_dvds_55_tfpctable_deudafacturafoliotributario ;
-      private GxSimpleCollection<string> AV21cEstado ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector AV27ColumnsSelector ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV66GridState ;
       /// <summary>
       /// Starts false. Here it is only read, to choose the last argument when setting the folio
       /// field's Enabled property.

@@ -13,7 +13,6 @@ namespace GeneXus.Programs
    using GeneXus.Data.NTier;
    using GeneXus.Data.NTier.ADO;
    using GeneXus.Programs;
-   using GeneXus.Programs.rules;
    using System.Xml.Serialization;
    public partial class cuotas_dv : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

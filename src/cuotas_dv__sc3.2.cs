@@ -10,7 +10,7 @@ using GeneXus.Http;
 using GeneXus.Application;
 using GeneXus.Http.Server;
 namespace GeneXus.Programs {
-public class cuotas_dv__sc3 : GeneXus.Data.NTier.DataStoreHelperBase, IDataStoreHelper
+public partial class cuotas_dv__sc3 : GeneXus.Data.NTier.DataStoreHelperBase, IDataStoreHelper
 {
 	protected object[] conditional_H00482(IGxContext context, string A568PCTable_DeudaEstado ,
                                            GxSimpleCollection<string> AV21cEstado ,

@@ -20,7 +20,6 @@ using GeneXus.XML;
 using System.Web;
 using System.Web.SessionState;
 using GeneXus.Programs;
-using Trn.Administracion;
 
 #pragma warning disable 162
 

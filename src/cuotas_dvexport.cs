@@ -1548,6 +1548,8 @@ namespace GeneXus.Programs
       protected void S201( )
       {
          /* 'PRINT FILTERS' Routine */
+         AV8SesionId = AV71Session.Id;
+         AV105cEstado.FromJSonString(AV71Session.Get("cuotas_dvcEstado"), null);
          if ( StringUtil.StrCmp(AV71Session.Get("cuotas_dvGridState"), "") == 0 )
          {
             // With no grid state in the session, the persisted one is used.

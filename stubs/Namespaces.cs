@@ -1,0 +1,36 @@
+// Stand-in for the web application framework: the namespaces that the generated files name in
+// their using directives and that hold nothing they call. A namespace exists only with a type in it.
+namespace GeneXus.Cache { internal class NamespaceMarker { } }
+namespace GeneXus.Mail { internal class NamespaceMarker { } }
+namespace GeneXus.Metadata { internal class NamespaceMarker { } }
+namespace GeneXus.Printer { internal class NamespaceMarker { } }
+namespace GeneXus.Reorg { internal class NamespaceMarker { } }
+namespace GeneXus.Resources { internal class NamespaceMarker { } }
+namespace GeneXus.Security { internal class NamespaceMarker { } }
+namespace GeneXus.Services { internal class NamespaceMarker { } }
+namespace GeneXus.Search { internal class NamespaceMarker { } }
+namespace GeneXus.Storage { internal class NamespaceMarker { } }
+namespace GeneXus.Cryptography { internal class NamespaceMarker { } }
+namespace GeneXus.Configuration { internal class NamespaceMarker { } }
+namespace GeneXus.WWP { internal class NamespaceMarker { } }
+namespace GeneXus.WWP.Helpers { internal class NamespaceMarker { } }
+namespace GeneXus.Html { internal class NamespaceMarker { } }
+namespace GeneXus.Http.WebSession { internal class NamespaceMarker { } }
+namespace GeneXus.Encryption { internal class NamespaceMarker { } }
+namespace GeneXus.Xml { internal class NamespaceMarker { } }
+namespace GeneXus.XML { internal class NamespaceMarker { } }
+namespace GeneXus.WebServices { internal class NamespaceMarker { } }
+namespace GeneXus.Util { internal class NamespaceMarker { } }
+namespace GeneXus.Themes { internal class NamespaceMarker { } }
+namespace GeneXus.Office { internal class NamespaceMarker { } }
+namespace GeneXus.Management { internal class NamespaceMarker { } }
+namespace GeneXus.Json { internal class NamespaceMarker { } }
+namespace GeneXus.Diagnostics { internal class NamespaceMarker { } }
+namespace GeneXus.Db { internal class NamespaceMarker { } }
+namespace GeneXus.Core.genexus.common { internal class NamespaceMarker { } }
+namespace GeneXus.WebControls.TMSync { internal class NamespaceMarker { } }
+namespace GeneXus.Web.Security { internal class NamespaceMarker { } }
+namespace GeneXus.Http.Client { internal class NamespaceMarker { } }
+namespace GeneXus.Http.Server { internal class NamespaceMarker { } }
+namespace GeneXus.Web { internal class NamespaceMarker { } }
+namespace GeneXus.WebControls { internal class NamespaceMarker { } }
