@@ -43,7 +43,7 @@ CONF
 mkdir -p "$site/tmp"
 nginx -c "$site/nginx.conf"
 for i in $(seq 1 60); do
-  curl -s -o /dev/null "http://127.0.0.1:$PORT/cuotas_dv.aspx" && break
+  curl -sf -o /dev/null "http://127.0.0.1:$PORT/cuotas_dv.aspx" && break
   sleep 1
 done
 echo "cuotas_dv is served at http://127.0.0.1:$PORT/cuotas_dv.aspx (database: $DB)"

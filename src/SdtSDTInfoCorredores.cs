@@ -8,7 +8,6 @@ namespace GeneXus.Programs {
    /// </summary>
    [XmlRoot(ElementName = "SDTInfoCorredores" )]
    [XmlType(TypeName =  "SDTInfoCorredores" , Namespace = "PortalCorredores" )]
-   [Serializable]
    public class SdtSDTInfoCorredores : GxUserType
    {
       public SdtSDTInfoCorredores( )

@@ -4,11 +4,11 @@ using GeneXus.Application;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The installments counted per status (paid, in progress, to fall due, overdue), each status with its count and its amounts per currency.
+   /// The installments counted per status (paid, in progress, to fall due, overdue), each status with
+   /// its count and its amounts per currency.
    /// </summary>
    [XmlRoot(ElementName = "SDT_Cuotas_Monedas" )]
    [XmlType(TypeName =  "SDT_Cuotas_Monedas" , Namespace = "PortalCorredores" )]
-   [Serializable]
    public class SdtSDT_Cuotas_Monedas : GxUserType
    {
       public SdtSDT_Cuotas_Monedas( )

@@ -4,11 +4,11 @@ using GeneXus.Application;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The installments of one currency in the in progress status: the currency code, how many, their amount in that currency and in pesos today.
+   /// The installments of one currency with status "En Curso": the currency code, how many, their
+   /// amount in that currency and in pesos today.
    /// </summary>
    [XmlRoot(ElementName = "EnCursoItem" )]
    [XmlType(TypeName =  "EnCursoItem" , Namespace = "PortalCorredores" )]
-   [Serializable]
    public class SdtSDT_Cuotas_Monedas_EnCursoItem : GxUserType
    {
       public SdtSDT_Cuotas_Monedas_EnCursoItem( )

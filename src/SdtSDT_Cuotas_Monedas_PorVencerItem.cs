@@ -4,11 +4,11 @@ using GeneXus.Application;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The installments of one currency in the to fall due status: the currency code, how many, their amount in that currency and in pesos today.
+   /// The installments of one currency with status "Por vencer": the currency code, how many, their
+   /// amount in that currency and in pesos today.
    /// </summary>
    [XmlRoot(ElementName = "PorVencerItem" )]
    [XmlType(TypeName =  "PorVencerItem" , Namespace = "PortalCorredores" )]
-   [Serializable]
    public class SdtSDT_Cuotas_Monedas_PorVencerItem : GxUserType
    {
       public SdtSDT_Cuotas_Monedas_PorVencerItem( )

@@ -4,11 +4,11 @@ using GeneXus.Application;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The installments of one currency in the overdue status: the currency code, how many, their amount in that currency and in pesos today.
+   /// The installments of one currency with status "Vencidas": the currency code, how many, their
+   /// amount in that currency and in pesos today.
    /// </summary>
    [XmlRoot(ElementName = "VencidasItem" )]
    [XmlType(TypeName =  "VencidasItem" , Namespace = "PortalCorredores" )]
-   [Serializable]
    public class SdtSDT_Cuotas_Monedas_VencidasItem : GxUserType
    {
       public SdtSDT_Cuotas_Monedas_VencidasItem( )

@@ -37,6 +37,14 @@ namespace GeneXus.Programs {
       public override void webExecute( )
       {
          initialize( ) ;
+         cmbavPeriododesde = new GXCombobox();
+         cmbavPeriodohasta = new GXCombobox();
+         cmbavDynamicfiltersselector1 = new GXCombobox();
+         cmbavDynamicfiltersoperator1 = new GXCombobox();
+         cmbavDynamicfiltersselector2 = new GXCombobox();
+         cmbavDynamicfiltersoperator2 = new GXCombobox();
+         cmbavDynamicfiltersselector3 = new GXCombobox();
+         cmbavDynamicfiltersoperator3 = new GXCombobox();
          initialize_properties( ) ;
          PA480( ) ;
          if ( ( GxWebError == 0 ) )
@@ -54,14 +62,6 @@ namespace GeneXus.Programs {
       {
          if ( nDonePA == 0 )
          {
-            cmbavPeriododesde = new GXCombobox();
-            cmbavPeriodohasta = new GXCombobox();
-            cmbavDynamicfiltersselector1 = new GXCombobox();
-            cmbavDynamicfiltersoperator1 = new GXCombobox();
-            cmbavDynamicfiltersselector2 = new GXCombobox();
-            cmbavDynamicfiltersoperator2 = new GXCombobox();
-            cmbavDynamicfiltersselector3 = new GXCombobox();
-            cmbavDynamicfiltersoperator3 = new GXCombobox();
             init_web_controls( ) ;
             nDonePA = 1;
          }

@@ -4,11 +4,11 @@ using GeneXus.Application;
 using GeneXus.Utils;
 namespace GeneXus.Programs.wwpbaseobjects {
    /// <summary>
-   /// An option of a dropdown: its title, the event key it posts when chosen, the script to run on the client first and, for a saved filter set, its grid state (XML of SdtWWPGridState).
+   /// An option of a dropdown: its title, the event key it posts when chosen, the script to run on the
+   /// client first and, for a saved filter set, its grid state (XML of SdtWWPGridState).
    /// </summary>
    [XmlRoot(ElementName = "Item" )]
    [XmlType(TypeName =  "Item" , Namespace = "PortalCorredores" )]
-   [Serializable]
    public class SdtDVB_SDTDropDownOptionsData_Item : GxUserType
    {
       public SdtDVB_SDTDropDownOptionsData_Item( )

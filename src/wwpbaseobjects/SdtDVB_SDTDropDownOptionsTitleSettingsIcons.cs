@@ -8,7 +8,6 @@ namespace GeneXus.Programs.wwpbaseobjects {
    /// </summary>
    [XmlRoot(ElementName = "DVB_SDTDropDownOptionsTitleSettingsIcons" )]
    [XmlType(TypeName =  "DVB_SDTDropDownOptionsTitleSettingsIcons" , Namespace = "PortalCorredores" )]
-   [Serializable]
    public class SdtDVB_SDTDropDownOptionsTitleSettingsIcons : GxUserType
    {
       public SdtDVB_SDTDropDownOptionsTitleSettingsIcons( )

@@ -8,7 +8,6 @@ namespace GeneXus.Programs.wwpbaseobjects {
    /// </summary>
    [XmlRoot(ElementName = "WWPColumnsSelector" )]
    [XmlType(TypeName =  "WWPColumnsSelector" , Namespace = "PortalCorredores" )]
-   [Serializable]
    public class SdtWWPColumnsSelector : GxUserType
    {
       public SdtWWPColumnsSelector( )

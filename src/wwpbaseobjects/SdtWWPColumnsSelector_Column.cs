@@ -8,7 +8,6 @@ namespace GeneXus.Programs.wwpbaseobjects {
    /// </summary>
    [XmlRoot(ElementName = "Column" )]
    [XmlType(TypeName =  "Column" , Namespace = "PortalCorredores" )]
-   [Serializable]
    public class SdtWWPColumnsSelector_Column : GxUserType
    {
       public SdtWWPColumnsSelector_Column( )

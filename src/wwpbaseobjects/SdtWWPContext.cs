@@ -8,7 +8,6 @@ namespace GeneXus.Programs.wwpbaseobjects {
    /// </summary>
    [XmlRoot(ElementName = "WWPContext" )]
    [XmlType(TypeName =  "WWPContext" , Namespace = "PortalCorredores" )]
-   [Serializable]
    public class SdtWWPContext : GxUserType
    {
       public SdtWWPContext( )

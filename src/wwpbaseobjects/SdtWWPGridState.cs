@@ -4,11 +4,11 @@ using GeneXus.Application;
 using GeneXus.Utils;
 namespace GeneXus.Programs.wwpbaseobjects {
    /// <summary>
-   /// The state of a grid (order, column filters, dynamic filters, page size and page), kept between visits as XML.
+   /// The state of a grid (order, column filters, dynamic filters, page size and page), kept between
+   /// visits as XML.
    /// </summary>
    [XmlRoot(ElementName = "WWPGridState" )]
    [XmlType(TypeName =  "WWPGridState" , Namespace = "PortalCorredores" )]
-   [Serializable]
    public class SdtWWPGridState : GxUserType
    {
       public SdtWWPGridState( )

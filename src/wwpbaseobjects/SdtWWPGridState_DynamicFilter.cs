@@ -8,7 +8,6 @@ namespace GeneXus.Programs.wwpbaseobjects {
    /// </summary>
    [XmlRoot(ElementName = "DynamicFilter" )]
    [XmlType(TypeName =  "DynamicFilter" , Namespace = "PortalCorredores" )]
-   [Serializable]
    public class SdtWWPGridState_DynamicFilter : GxUserType
    {
       public SdtWWPGridState_DynamicFilter( )

@@ -4,11 +4,11 @@ using GeneXus.Application;
 using GeneXus.Utils;
 namespace GeneXus.Programs.wwpbaseobjects {
    /// <summary>
-   /// A column filter of a grid state: its name (the _SEL suffix for a selected value), operator and value or range.
+   /// A column filter of a grid state: its name (the _SEL suffix for a selected value), operator and
+   /// value or range.
    /// </summary>
    [XmlRoot(ElementName = "FilterValue" )]
    [XmlType(TypeName =  "FilterValue" , Namespace = "PortalCorredores" )]
-   [Serializable]
    public class SdtWWPGridState_FilterValue : GxUserType
    {
       public SdtWWPGridState_FilterValue( )

@@ -8,7 +8,6 @@ namespace GeneXus.Programs.wwpbaseobjects {
    /// </summary>
    [XmlRoot(ElementName = "WWPTransactionContext" )]
    [XmlType(TypeName =  "WWPTransactionContext" , Namespace = "PortalCorredores" )]
-   [Serializable]
    public class SdtWWPTransactionContext : GxUserType
    {
       public SdtWWPTransactionContext( )

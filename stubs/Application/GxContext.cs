@@ -50,6 +50,10 @@ namespace GeneXus.Application
 
       public void CloseConnections( )
       {
+         foreach ( object ds in dataStores.Values )
+         {
+            ((GeneXus.Data.IGxDataStore)ds).Close();
+         }
       }
    }
 }

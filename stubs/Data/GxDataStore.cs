@@ -27,12 +27,10 @@ namespace GeneXus.Data
       static string databaseFile;
       SqliteConnection connection;
 
+      // All ids name the same SQLite file; each data store has a connection of its own.
       public GxDataStore( string id )
       {
-         Id = id;
       }
-
-      public string Id { get; private set; }
 
       public static string DatabaseFile
       {

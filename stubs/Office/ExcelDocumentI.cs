@@ -12,7 +12,8 @@ namespace GeneXus.Office
       XLWorkbook workbook;
       IXLWorksheet sheet;
       string path;
-      string dateFormat = "dd\\/mm\\/yy|";
+      string dateFormat = "dd\\/mm\\/yy";
+      string timeFormat = "";
 
       // 0 when the last Open or Save went well; then ErrDescription tells what failed.
       public short ErrCode { get; private set; }
@@ -56,14 +57,12 @@ namespace GeneXus.Office
       // as the site writes dates (dateFormat is that order's code and is not read here).
       public void SetDateFormat( IGxContext context, int dateLength, int timeLength, int ampm, int dateFormat, string dateSeparator, string timeSeparator, string separator )
       {
-         string year = dateLength >= 10 ? "yyyy" : "yy";
-         string date = "dd" + Literal(dateSeparator) + "mm" + Literal(dateSeparator) + year;
-         string time = "";
+         this.dateFormat = "dd" + Literal(dateSeparator) + "mm" + Literal(dateSeparator) + (dateLength >= 10 ? "yyyy" : "yy");
+         timeFormat = "";
          if ( timeLength >= 5 )
          {
-            time = Literal(separator) + "hh" + Literal(timeSeparator) + "mm" + (timeLength >= 8 ? Literal(timeSeparator) + "ss" : "") + (ampm == 1 ? " AM/PM" : "");
+            timeFormat = Literal(separator) + "hh" + Literal(timeSeparator) + "mm" + (timeLength >= 8 ? Literal(timeSeparator) + "ss" : "") + (ampm == 1 ? " AM/PM" : "");
          }
-         this.dateFormat = date + "|" + time;
       }
 
       public void Save( )
@@ -97,8 +96,7 @@ namespace GeneXus.Office
 
       internal string FormatFor( DateTime value )
       {
-         string[] parts = dateFormat.Split('|');
-         return value.TimeOfDay == TimeSpan.Zero ? parts[0] : parts[0] + parts[1];
+         return value.TimeOfDay == TimeSpan.Zero ? dateFormat : dateFormat + timeFormat;
       }
 
       // Each character as itself (a plain "/" or ":" would be the reader's own separator).
@@ -125,10 +123,11 @@ namespace GeneXus.Office
          this.range = range;
       }
 
-      // Written as text, never read as a number or a date.
+      // Written as text, never read as a number or a date. Read: the first cell's content, "" when
+      // it is empty.
       public string Text
       {
-         get { return range.FirstCell().GetFormattedString(); }
+         get { return range.FirstCell().GetString(); }
          set
          {
             foreach ( IXLCell c in range.Cells() )

@@ -190,7 +190,7 @@ namespace GeneXus.WebControls
             string display = Convert.ToString(column.GetType().GetProperty("gxTpr_Displayname").GetValue(column));
             bool visible = (bool)column.GetType().GetProperty("gxTpr_Isvisible").GetValue(column);
             sb.Append("<label><input type=\"checkbox\" class=\"colsel\" data-index=\"").Append(i++).Append("\" value=\"").Append(GxWebStd.Enc(colName)).Append("\"")
-              .Append(visible ? " checked" : "").Append("/>").Append(GxWebStd.Enc(display)).Append("</label> ");
+              .Append(visible ? " checked" : "").Append("/>").Append(GxWebStd.Enc(display == "" ? colName : display)).Append("</label> ");
          }
          sb.Append("<textarea id=\"").Append(name).Append("_JSON\" hidden>").Append(GxWebStd.Enc(GeneXus.Http.GxJson.ToJson(selector))).Append("</textarea>");
          sb.Append(GxWebStd.gx_event_button(name + "_UPDATE", Get("Updatebuttontext") == "" ? "Actualizar" : Get("Updatebuttontext"), name + ".ONCOLUMNSCHANGED",
