@@ -340,7 +340,7 @@ namespace GeneXus.Programs {
          AV21cEstado.Add("Pagadas", 0);
          AV21cEstado.Add("Vencidas", 0);
          AV21cEstado.Add("Por vencer", 0);
-         AV21cEstado.Add("En curso", 0);
+         AV21cEstado.Add("En Curso", 0);
          subGrid_Rows = 10;
          GxWebStd.gx_hidden_field( context, "GRID_Rows", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrid_Rows), 6, 0, ".", "")));
          Gridpaginationbar_Rowsperpageselectedvalue = subGrid_Rows;

@@ -103,8 +103,8 @@ namespace GeneXus.Application
             form = new NameValueCollection();
             if ( HttpContext != null )
             {
-               form.Add(HttpContext.Request.QueryString);
-               form.Add(HttpContext.Request.Form);
+               form.Add(HttpContext.Request.Unvalidated.QueryString);
+               form.Add(HttpContext.Request.Unvalidated.Form);
             }
          }
          return form[name] ?? "";

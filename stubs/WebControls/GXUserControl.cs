@@ -88,15 +88,19 @@ namespace GeneXus.WebControls
             sb.Append(PageButton(name + "_PREV", Get("Previous") == "" ? "‹" : Get("Previous"), evt, field, "Previous"));
          int shown = Math.Max(1, (int)ToDecimal(Get("Pagestoshow")));
          long from = Math.Max(1, Math.Min(current - shown / 2, count - shown + 1));
+         if ( from > 1 )
+            sb.Append(PageButton(name + "_P1", "1", evt, field, "1")).Append(" … ");
          for ( long p = from ; p <= count && p < from + shown ; p++ )
          {
             sb.Append(p == current ? "<strong class=\"current-page\">" + p + "</strong>" : PageButton(name + "_P" + p, p.ToString(), evt, field, p.ToString()));
          }
+         if ( from + shown <= count )
+            sb.Append(" … ").Append(PageButton(name + "_P" + count, count.ToString(), evt, field, count.ToString()));
          if ( Get("Shownext") == "true" )
             sb.Append(PageButton(name + "_NEXT", Get("Next") == "" ? "›" : Get("Next"), evt, field, "Next"));
          if ( Get("Showlast") == "true" )
             sb.Append(PageButton(name + "_LAST", "»", evt, field, count.ToString()));
-         sb.Append(" <span class=\"caption\">").Append(GxWebStd.Enc(Get("Caption").Replace("{CURRENT_PAGE}", current.ToString()).Replace("{PAGE_COUNT}", count.ToString()))).Append("</span>");
+         sb.Append(" <span class=\"caption\">").Append(GxWebStd.Enc(Get("Caption").Replace("<CURRENT_PAGE>", current.ToString()).Replace("<TOTAL_PAGES>", count.ToString()))).Append("</span>");
          if ( Get("Rowsperpageselector") == "true" )
          {
             sb.Append(" <select id=\"").Append(name).Append("_ROWS\" onchange=\"gx.evt(this.form,'").Append(name)
