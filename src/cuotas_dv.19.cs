@@ -70,6 +70,16 @@ namespace GeneXus.Programs {
       protected void WS480( )
       {
          STRUP480( ) ;
+         if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+         {
+            /* The rows the browser shows stay enabled, as the refresh parameters carry them */
+            AV38DynamicFiltersEnabled2 = StringUtil.StrToBool( cgiGet( "vDYNAMICFILTERSENABLED2"));
+            AV39DynamicFiltersEnabled3 = StringUtil.StrToBool( cgiGet( "vDYNAMICFILTERSENABLED3"));
+            imgAdddynamicfilters1_Visible = (AV38DynamicFiltersEnabled2 ? 0 : 1);
+            imgRemovedynamicfilters1_Visible = (AV38DynamicFiltersEnabled2 ? 1 : 0);
+            imgAdddynamicfilters2_Visible = (AV39DynamicFiltersEnabled3 ? 0 : 1);
+            imgRemovedynamicfilters2_Visible = (AV39DynamicFiltersEnabled3 ? 1 : 0);
+         }
          if ( ! context.WillRedirect( ) && ( context.nUserReturn != 1 ) )
          {
             EVT480( ) ;
@@ -341,6 +351,8 @@ namespace GeneXus.Programs {
          AV21cEstado.Add("Vencidas", 0);
          AV21cEstado.Add("Por vencer", 0);
          AV21cEstado.Add("En Curso", 0);
+         /* The export selects the same statuses */
+         AV9WebSession.Set(AV263Pgmname+"cEstado", AV21cEstado.ToJSonString());
          subGrid_Rows = 10;
          GxWebStd.gx_hidden_field( context, "GRID_Rows", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrid_Rows), 6, 0, ".", "")));
          Gridpaginationbar_Rowsperpageselectedvalue = subGrid_Rows;
@@ -610,7 +622,6 @@ namespace GeneXus.Programs {
 
       protected void initialize_formulas( )
       {
-         /* GeneXus formulas. */
          Gx_date = DateTimeUtil.Today( context) ;
          AV263Pgmname = "cuotas_dv";
          context.Gx_err = 0;
@@ -651,6 +662,8 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "nRC_GXsfl_220", StringUtil.LTrim( StringUtil.NToC( (decimal)(nGXsfl_220_idx-1), 8, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "vGRIDCURRENTPAGE", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV58GridCurrentPage), 10, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "vGRIDPAGECOUNT", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV59GridPageCount), 10, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "vDYNAMICFILTERSENABLED2", StringUtil.BoolToStr( AV38DynamicFiltersEnabled2));
+         GxWebStd.gx_hidden_field( context, "vDYNAMICFILTERSENABLED3", StringUtil.BoolToStr( AV39DynamicFiltersEnabled3));
          GxWebStd.gx_hidden_field( context, "GXH_vDYNAMICFILTERSSELECTOR1", StringUtil.RTrim( AV45DynamicFiltersSelector1));
          GxWebStd.gx_hidden_field( context, "GXH_vDYNAMICFILTERSOPERATOR1", StringUtil.LTrimStr( (decimal)(AV41DynamicFiltersOperator1), 4, 0));
          GxWebStd.gx_hidden_field( context, "GXH_vPCTABLE_DEUDAPOLIZANUMERO1", AV90PCTable_DeudaPolizaNumero1);

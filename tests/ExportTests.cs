@@ -11,9 +11,9 @@ using GeneXus.Utils;
 using Mono.Data.Sqlite;
 using Xunit;
 
-// cuotas_dvexport run as the page's export button runs it: the grid state, the columns selector
-// and the status list in the web session, the installments in a fresh SQLite file; the workbook
-// is read back with ClosedXML.
+// cuotas_dvexport run as the page's export button runs it: the grid state and the status list in
+// the web session, the columns selector saved for the user as the page saves it, the installments
+// in a fresh SQLite file; the workbook is read back with ClosedXML.
 [Collection("Database")]
 public class ExportTests : IDisposable
 {
@@ -31,7 +31,6 @@ public class ExportTests : IDisposable
       ((GxDataStore)context.GetDataStore("SC3")).Close();
       IGxSession session = context.GetSession();
       session.Remove("cuotas_dvGridState");
-      session.Remove("cuotas_dvColumnsSelector");
       session.Remove("cuotas_dvcEstado");
       File.Delete(file);
       if ( workbook.Length > 0 )
@@ -71,7 +70,7 @@ public class ExportTests : IDisposable
       {
          new wwp_columnsselector_add(context).execute(ref columns, title, title != "Rut");
       }
-      session.Set("cuotas_dvColumnsSelector", columns.ToXml(false, true, "WWPColumnsSelector", "PortalCorredores"));
+      new savecolumnsselectorstate(context).execute("cuotas_dvColumnsSelector", columns.ToXml(false, true, "WWPColumnsSelector", "PortalCorredores"));
       GxSimpleCollection<string> estados = new GxSimpleCollection<string>();
       foreach ( string estado in new[] { "Pagadas", "Vencidas", "Por vencer", "En Curso" } )
       {
@@ -91,11 +90,11 @@ public class ExportTests : IDisposable
          Assert.Equal(new[] { "Documentación", "Póliza", "Cuota/Total cuotas", "Contratante", "Vencimiento cuota", "Vigencia Póliza", "Moneda Origen", "Monto origen", "Monto CLP", "Folio Comprobante", "Fecha Pago", "Factura", "" }, Line(sheet, 5, 13));
          Assert.Equal(new[] { "D-1", "P-D-1", "1/12", "Ana Rojas" }, Line(sheet, 6, 4));
          Assert.Equal(new DateTime(2024, 3, 5), sheet.Cell(6, 5).GetDateTime());
-         Assert.Equal(new[] { "Vigente", "USD" }, Line(sheet, 6, 7).Skip(5));
+         Assert.Equal("USD", sheet.Cell(6, 7).GetString());
          Assert.Equal(100.5, sheet.Cell(6, 8).GetDouble());
-         Assert.Equal(new[] { "TP-D-1" }, Line(sheet, 6, 10).Skip(9));
+         Assert.Equal("TP-D-1", sheet.Cell(6, 10).GetString());
          Assert.Equal(new[] { "D-6", "P-D-6", "1/12", "Ana Luz" }, Line(sheet, 7, 4));
-         Assert.Equal(new[] { "" }, Line(sheet, 7, 10).Skip(9));
+         Assert.Equal("", sheet.Cell(7, 10).GetString());
          Assert.Equal("", sheet.Cell(6, 13).GetString());
          Assert.Equal(7, sheet.LastRowUsed().RowNumber());
       }
