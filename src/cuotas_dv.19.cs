@@ -79,6 +79,13 @@ namespace GeneXus.Programs {
             imgRemovedynamicfilters1_Visible = (AV38DynamicFiltersEnabled2 ? 1 : 0);
             imgAdddynamicfilters2_Visible = (AV39DynamicFiltersEnabled3 ? 0 : 1);
             imgRemovedynamicfilters2_Visible = (AV39DynamicFiltersEnabled3 ? 1 : 0);
+            /* Each row shows the value box, operators and range cells of its posted selector and operator */
+            /* Execute user subroutine: 'ENABLEDYNAMICFILTERS1' */
+            S122 ();
+            /* Execute user subroutine: 'ENABLEDYNAMICFILTERS2' */
+            S132 ();
+            /* Execute user subroutine: 'ENABLEDYNAMICFILTERS3' */
+            S142 ();
          }
          if ( ! context.WillRedirect( ) && ( context.nUserReturn != 1 ) )
          {

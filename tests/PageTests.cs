@@ -91,14 +91,61 @@ public class PageTests : IDisposable
    public void Dynamic_filter_rows_add_and_remove_the_middle_one()
    {
       Get();
-      Post("'ADDDYNAMICFILTERS1'");
-      Post("'ADDDYNAMICFILTERS2'", "vDYNAMICFILTERSSELECTOR2=PCTABLE_DEUDACONTRATANTENOMBRECOMPLETO", "vPCTABLE_DEUDACONTRATANTENOMBRECOMPLETO2=Cliente 2");
+      Click("ADDDYNAMICFILTERS1");
+      Click("ADDDYNAMICFILTERS2", "vDYNAMICFILTERSSELECTOR2=PCTABLE_DEUDACONTRATANTENOMBRECOMPLETO", "vPCTABLE_DEUDACONTRATANTENOMBRECOMPLETO2=Cliente 2");
       Post("", "vDYNAMICFILTERSSELECTOR3=PCTABLE_DEUDAPOLIZANUMERO", "vPCTABLE_DEUDAPOLIZANUMERO3=P-12");
       Assert.Equal(new[] { "P-120", "P-121", "P-122", "P-123" }, Rows());
-      Post("'REMOVEDYNAMICFILTERS2'");
+      Click("REMOVEDYNAMICFILTERS2");
       Assert.Equal(new[] { "P-120", "P-121", "P-122", "P-123" }, Rows());
       Assert.Contains("name=\"vPCTABLE_DEUDAPOLIZANUMERO2\" id=\"vPCTABLE_DEUDAPOLIZANUMERO2\" value=\"P-12\"", page);
       Assert.DoesNotContain("<select name=\"vDYNAMICFILTERSSELECTOR3\"", page);
+   }
+
+   [Fact]
+   public void Dynamic_filter_typed_after_its_selector_keeps_its_box_and_rows_across_posts()
+   {
+      Get();
+      Post("VDYNAMICFILTERSSELECTOR1.CLICK", "vDYNAMICFILTERSSELECTOR1=PCTABLE_DEUDACONTRATANTENOMBRECOMPLETO");
+      Assert.Contains("name=\"vPCTABLE_DEUDACONTRATANTENOMBRECOMPLETO1\"", page);
+      Post("", "vPCTABLE_DEUDACONTRATANTENOMBRECOMPLETO1=Cliente 1");
+      Assert.Equal(new[] { "P-101" }.Concat(Polizas(110, 118)), Rows());
+      Post("GRIDPAGINATIONBAR.CHANGEPAGE", "GRIDPAGINATIONBAR_Selectedpage=Next");
+      Assert.Equal(new[] { "P-119" }, Rows());
+      Assert.Contains("name=\"vPCTABLE_DEUDACONTRATANTENOMBRECOMPLETO1\" id=\"vPCTABLE_DEUDACONTRATANTENOMBRECOMPLETO1\" value=\"Cliente 1\"", page);
+   }
+
+   [Fact]
+   public void Hiding_a_column_removes_it_and_keeps_it_hidden_for_the_user()
+   {
+      Get();
+      Assert.Contains("<th>Rut</th>", page);
+      string columns = HttpUtility.HtmlDecode(Regex.Match(page, "<textarea id=\"DDO_GRIDCOLUMNSSELECTOR_JSON\" hidden>([^<]*)</textarea>").Groups[1].Value);
+      Post("DDO_GRIDCOLUMNSSELECTOR.ONCOLUMNSCHANGED", "DDO_GRIDCOLUMNSSELECTOR_Columnsselectorvalues=" + columns.Replace("\"Rut\",\"DisplayName\":\"\",\"IsVisible\":true", "\"Rut\",\"DisplayName\":\"\",\"IsVisible\":false"));
+      Assert.DoesNotContain("<th>Rut</th>", page);
+      Assert.Contains("<th>Contratante</th>", page);
+      Get();
+      Assert.DoesNotContain("<th>Rut</th>", page);
+   }
+
+   [Fact]
+   public void Manage_filters_applies_a_saved_set_after_clean()
+   {
+      Get();
+      Post("", "vPCTABLE_DEUDAPOLIZANUMERO1=P-12");
+      using (SqliteConnection db = new SqliteConnection("Data Source=" + file + ";Version=3;"))
+      using (SqliteCommand command = new SqliteCommand("insert into WWP_SavedFilters (UserId, FiltersKey, FilterName, GridState) values (0, 'cuotas_dvFilters', 'Serie 12', @GridState)", db))
+      {
+         db.Open();
+         command.Parameters.AddWithValue("@GridState", new GxContext().GetSession().Get("cuotas_dvGridState"));
+         command.ExecuteNonQuery();
+      }
+      Get();
+      Assert.Contains(">Serie 12</button>", page);
+      Post("DDO_MANAGEFILTERS.ONOPTIONCLICKED", "DDO_MANAGEFILTERS_Activeeventkey=<#Clean#>");
+      Assert.Equal(Polizas(101, 110), Rows());
+      Post("DDO_MANAGEFILTERS.ONOPTIONCLICKED", "DDO_MANAGEFILTERS_Activeeventkey=Serie 12");
+      Assert.Equal(Polizas(120, 123), Rows());
+      Assert.Contains("value=\"P-12\"", page);
    }
 
    [Fact]
@@ -136,6 +183,14 @@ public class PageTests : IDisposable
    void Get()
    {
       page = Request("GET", "");
+   }
+
+   // Clicks a button of the last answer: posts the event that its script names.
+   void Click( string id, params string[] fields )
+   {
+      Match button = Regex.Match(HttpUtility.HtmlDecode(page), "id=\"" + id + "\"[^>]*onclick=\"gx.evt\\(this.form,'((?:[^'\\\\]|\\\\.)*)'");
+      Assert.True(button.Success, id);
+      Post(Regex.Unescape(button.Groups[1].Value), fields);
    }
 
    // Posts the fields of the last answer as a browser does (inputs, and each select's chosen

@@ -158,7 +158,7 @@ namespace GeneXus.WebControls
             else
             {
                string value = i < selected.Length ? selected[i] : "";
-               sb.Append(" <input type=\"text\" id=\"").Append(GxWebStd.Enc(id)).Append("_TEXT\" placeholder=\"Contiene\" value=\"").Append(GxWebStd.Enc(text)).Append("\"/>");
+               sb.Append(" <input type=\"text\" id=\"").Append(GxWebStd.Enc(id)).Append("_TEXT\" placeholder=\"Comienza con\" value=\"").Append(GxWebStd.Enc(text)).Append("\"/>");
                sb.Append(" <input type=\"text\" id=\"").Append(GxWebStd.Enc(id)).Append("_SEL\" placeholder=\"Igual a\" value=\"").Append(GxWebStd.Enc(value)).Append("\"/>");
                fields = "{" + name + "_Activeeventkey:'<#Filter#>'," + name + "_Selectedcolumn:" + Js(column) + "," + name + "_Filteredtext_get:function(f){return document.getElementById("
                   + Js(id + "_TEXT") + ").value}," + name + "_Selectedvalue_get:function(f){return document.getElementById(" + Js(id + "_SEL") + ").value}}";

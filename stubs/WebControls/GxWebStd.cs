@@ -61,7 +61,7 @@ namespace GeneXus.Utils
          sb.Append("<select name=\"").Append(Enc(name)).Append("\" id=\"").Append(Enc(name)).Append("\"");
          if ( ! string.IsNullOrEmpty(onchangeEvent) )
          {
-            sb.Append(" onchange=\"gx.evt(this.form,'").Append(Enc(onchangeEvent)).Append("')\"");
+            sb.Append(" onchange=\"gx.evt(this.form,'").Append(Enc(HttpUtility.JavaScriptStringEncode(onchangeEvent))).Append("')\"");
          }
          sb.Append(">");
          string current = string.IsNullOrEmpty(combo.CurrentValue) ? value : combo.CurrentValue;
@@ -83,10 +83,11 @@ namespace GeneXus.Utils
          }
       }
 
-      // A button that sets the named fields (a script object literal) and posts the event.
+      // A button that sets the named fields (a script object literal) and posts the event; the
+      // event name is a script string, so its quotes are escaped for the script, then for HTML.
       public static string gx_event_button( string id, string caption, string eventName, string fields, string cls )
       {
-         return "<button type=\"button\" id=\"" + Enc(id) + "\" class=\"" + Enc(cls) + "\" onclick=\"gx.evt(this.form,'" + Enc(eventName) + "',"
+         return "<button type=\"button\" id=\"" + Enc(id) + "\" class=\"" + Enc(cls) + "\" onclick=\"gx.evt(this.form,'" + Enc(HttpUtility.JavaScriptStringEncode(eventName)) + "',"
             + Enc(fields) + ")\">" + Enc(caption) + "</button>";
       }
 
