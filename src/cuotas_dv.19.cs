@@ -260,9 +260,9 @@ namespace GeneXus.Programs {
          wb_grid_title( 11, "Folio Comprobante");
          wb_grid_title( 12, "Fecha Pago");
          wb_grid_title( 13, "Factura");
-         context.WriteHtmlText( "<th>"+GxWebStd.Enc( edtavEstadocuenta_Tooltiptext)+"</th></tr>\n") ;
+         context.WriteHtmlText( "<th>"+GxWebStd.Enc( edtavBtncuponpago_Tooltiptext)+"</th><th>"+GxWebStd.Enc( edtavEstadocuenta_Tooltiptext)+"</th></tr>\n") ;
          GridContainer.RenderRows( ) ;
-         context.WriteHtmlText( "<tr class=\"GridTotalizer\"><td colspan=\"14\" id=\"TOTVALUEPCTABLE_DEUDAPLANPAGOMONTO\">"+GxWebStd.Enc( AV155TotValuePCTable_DeudaPlanPagoMonto)+"</td></tr>\n</table>\n") ;
+         context.WriteHtmlText( "<tr class=\"GridTotalizer\"><td colspan=\"15\" id=\"TOTVALUEPCTABLE_DEUDAPLANPAGOMONTO\">"+GxWebStd.Enc( AV155TotValuePCTable_DeudaPlanPagoMonto)+"</td></tr>\n</table>\n") ;
          ucGridpaginationbar.SetProperty("Currentpage", StringUtil.LTrimStr( (decimal)(AV58GridCurrentPage), 10, 0));
          ucGridpaginationbar.SetProperty("Pagecount", StringUtil.LTrimStr( (decimal)(AV59GridPageCount), 10, 0));
          ucGridpaginationbar.SetProperty("Showfirst", StringUtil.BoolToStr( Gridpaginationbar_Showfirst));
@@ -609,6 +609,7 @@ namespace GeneXus.Programs {
          sendrow_cell( 11, AV119TesoreriaPagoFolioComprobante, edtavTesoreriapagofoliocomprobante_Columnclass, edtavTesoreriapagofoliocomprobante_Visible);
          sendrow_cell( 12, context.localUtil.Format(A553PCTable_DeudaFechaPago, "99/99/99"), edtPCTable_DeudaFechaPago_Columnclass, edtPCTable_DeudaFechaPago_Visible);
          sendrow_cell( 13, A550PCTable_DeudaFacturaFolioTributario, edtPCTable_DeudaFacturaFolioTributario_Columnclass, edtPCTable_DeudaFacturaFolioTributario_Visible);
+         GridRow.AddColumnProperties( ((edtavBtncuponpago_Visible==0) ? "" : edtavBtncuponpago_Tooltiptext), edtavBtncuponpago_Columnclass, 1);
          GridRow.AddColumnProperties( ((edtavEstadocuenta_Visible==0) ? "" : edtavEstadocuenta_Tooltiptext), edtavEstadocuenta_Columnclass, 1);
          send_integrity_lvl_hashes482( ) ;
          GridContainer.AddRow(GridRow);

@@ -284,8 +284,7 @@ namespace GeneXus.Programs
             edtavEstadocuenta_Columnclass = "WWActionColumn";
             edtPCTable_DeudaFacturaFolioTributario_Columnclass = "WWColumn hidden-xs";
          }
-         // Visibility rules, kept apart from the coloring above. This chain compares against "En
-         // curso", with a lowercase "c".
+         // Visibility rules, kept apart from the coloring above, on the same status names.
          if ( StringUtil.StrCmp(A568PCTable_DeudaEstado, "Pagadas") == 0 )
          {
             edtavBtncuponpago_Visible = 0;
@@ -341,7 +340,7 @@ namespace GeneXus.Programs
             edtPCTable_DeudaFechaPago_Visible = 0;
             edtPCTable_DeudaFacturaFolioTributario_Visible = 0;
          }
-         else if ( StringUtil.StrCmp(A568PCTable_DeudaEstado, "En curso") == 0 )
+         else if ( StringUtil.StrCmp(A568PCTable_DeudaEstado, "En Curso") == 0 )
          {
             if ( StringUtil.StrCmp(A567PCTable_DeudaEstadoComprobantePago, "Pendiente") == 0 )
             {
@@ -359,10 +358,8 @@ namespace GeneXus.Programs
          }
          else
          {
+            edtavBtncuponpago_Visible = 0;
          }
-         // This assignment runs after the status chain for every row, so the coupon button's final
-         // visibility for the row is set here.
-         edtavBtncuponpago_Visible = 0;
          // A wbStart value of -1 is kept as it is. Any other value is set to the grid's id, 220,
          // before the row is emitted.
          if ( ! ( wbStart == -1 ) )

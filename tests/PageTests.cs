@@ -159,6 +159,25 @@ public class PageTests : IDisposable
       Assert.Matches("Vencidas</td><td>3</td>", page);
    }
 
+   [Fact]
+   public void Each_row_shows_the_payment_cells_of_its_own_status()
+   {
+      using (SqliteConnection db = new SqliteConnection("Data Source=" + file + ";Version=3;"))
+      {
+         db.Open();
+         Run(db, "update PCTable_Deuda set Estado = 'Pagadas', FechaPago = '2026-02-10 00:00:00' where PolizaNumero = 'P-102'");
+         Run(db, "update PCTable_Deuda set FechaPago = '2026-03-01 00:00:00', EstadoComprobantePago = 'Pendiente' where PolizaNumero = 'P-103'");
+      }
+      Get();
+      string paid = Regex.Match(Text(), "<tr[^>]*>(?:(?!</tr>).)*>P-102<(?:(?!</tr>).)*</tr>").Value;
+      string inProgress = Regex.Match(Text(), "<tr[^>]*>(?:(?!</tr>).)*>P-103<(?:(?!</tr>).)*</tr>").Value;
+      Assert.Contains(">10/02/26<", paid);
+      Assert.DoesNotContain("Estado de cuenta", paid);
+      Assert.DoesNotContain("01/03/26", inProgress);
+      Assert.Contains(">Cupón de pago<", inProgress);
+      Assert.Contains(">Estado de cuenta<", inProgress);
+   }
+
    static string[] Polizas( int from, int to )
    {
       int step = from <= to ? 1 : -1;
