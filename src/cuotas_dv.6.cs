@@ -16,28 +16,6 @@ namespace GeneXus.Programs
    public partial class cuotas_dv : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
-      /// These Cuotas_dvds_ fields are filled only by subgrid_gotopage in this code, from the
-      /// matching filter fields.
-      /// </summary>
-      /// <summary>
-      /// Passed as the first argument of the grid refresh.
-      /// </summary>
-      /// <summary>
-      /// Zero-based index of the first row shown. subgrid_gotopage sets it to 0 for page numbers of
-      /// zero or below.
-      /// </summary>
-      /// <summary>
-      /// Totals kept in pesos. The grid refresh receives them alongside
-      /// A542PCTable_DeudaPlanPagoMonto.
-      /// </summary>
-      /// <summary>
-      /// Set once per before_start_formulas call from the context's today. Every refresh issued
-      /// afterwards carries that same date.
-      /// </summary>
-      /// <summary>
-      /// Both flags are passed through to the grid refresh unchanged in this code.
-      /// </summary>
-      /// <summary>
       /// Starts false. Here it is only read, to choose the last argument when setting the folio
       /// field's Enabled property.
       /// </summary>

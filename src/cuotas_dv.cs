@@ -87,6 +87,9 @@ namespace GeneXus.Programs {
       private short AV177X ;
       private short nGXWrapped ;
       private short subGrid_Backstyle ;
+      /// <summary>
+      /// Passed as the first argument of the grid refresh.
+      /// </summary>
       private int subGrid_Rows ;
       private int Gridpaginationbar_Rowsperpageselectedvalue ;
       private int nRC_GXsfl_220 ;
@@ -190,6 +193,10 @@ namespace GeneXus.Programs {
       /// Record positions and counts are long, matching the H00483 count column. They do not wrap
       /// within any realistic row count.
       /// </summary>
+      /// <summary>
+      /// Zero-based index of the first row shown. subgrid_gotopage sets it to 0 for page numbers of
+      /// zero or below.
+      /// </summary>
       private long GRID_nFirstRecordOnPage ;
       /// <summary>
       /// This is a long to match A366PCTable_DeudaCorredorId and the long[] column H00482_A366, so
@@ -223,6 +230,10 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Amounts are decimal, so sums stay exact in base ten: 0.10m + 0.20m equals 0.30m exactly,
       /// which double does not guarantee.
+      /// </summary>
+      /// <summary>
+      /// Totals kept in pesos. The grid refresh receives them alongside
+      /// A542PCTable_DeudaPlanPagoMonto.
       /// </summary>
       private decimal AV183TotPCTable_DeudaValorPesosHoy ;
       private decimal A542PCTable_DeudaPlanPagoMonto ;
@@ -637,6 +648,10 @@ namespace GeneXus.Programs {
       private DateTime AV133TFPCTable_DeudaPlanPagoDetalleVencimiento_To ;
       private DateTime AV126TFPCTable_DeudaFechaPago ;
       private DateTime AV127TFPCTable_DeudaFechaPago_To ;
+      /// <summary>
+      /// Set once per before_start_formulas call from the context's today. Every refresh issued
+      /// afterwards carries that same date.
+      /// </summary>
       private DateTime Gx_date ;
       private DateTime A543PCTable_DeudaPlanPagoDetalleVencimiento ;
       private DateTime A544PCTable_DeudaPlanPagoDetalleFechaPago ;
