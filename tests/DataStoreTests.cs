@@ -14,10 +14,10 @@ using Xunit;
 [Collection("Database")]
 public class DataStoreTests : IDisposable
 {
-   // Positions in the values that cuotas_dv passes to pr_sc3.dynParam (see cuotas_dv.2.cs).
+   // Positions in the values that cuotas_dv passes to pr_sc3.dynParam (see cuotas_dv.LoadGrid.cs).
    const int Selector1 = 2, Operator1 = 3, NombreCompleto1 = 6, VigenciaDesde1 = 8, VigenciaDesdeTo1 = 9;
    const int PolizaNumeroSel = 36, OrderedBy = 72, OrderedDsc = 73, SesionId = 74;
-   // Positions of some buffers of cursor H00482 (see cuotas_dv.17.cs).
+   // Positions of some buffers of cursor H00482 (see cuotas_dv.Initialize.cs).
    const int FechaPago = 10, FechaPagoNull = 11, ValorPesosHoy = 14, PolizaNumero = 38, Estado = 46, Secuencia = 52, Sesion = 53;
 
    readonly string file = Path.Combine(Path.GetTempPath(), "cuotas_dv_" + Guid.NewGuid().ToString("N") + ".db");
