@@ -192,8 +192,6 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Record positions and counts are long, matching the H00483 count column. They do not wrap
       /// within any realistic row count.
-      /// </summary>
-      /// <summary>
       /// Zero-based index of the first row shown. subgrid_gotopage sets it to 0 for page numbers of
       /// zero or below.
       /// </summary>
@@ -230,8 +228,6 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Amounts are decimal, so sums stay exact in base ten: 0.10m + 0.20m equals 0.30m exactly,
       /// which double does not guarantee.
-      /// </summary>
-      /// <summary>
       /// Totals kept in pesos. The grid refresh receives them alongside
       /// A542PCTable_DeudaPlanPagoMonto.
       /// </summary>
